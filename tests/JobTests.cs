@@ -60,11 +60,11 @@ namespace tests{
 		}
 
 		[Fact]
-		public void ToggledOffNothingIsAddedAndADestroyedFinderStopsListening(){
+		public void ToggledOffNothingIsAddedAndTheFinderStopsListeningTillToggledOn(){
 			mod.Initialize();
-			ModHooks.Instance.OnNewGame();
+			ModHooks.Instance.OnAfterSavegameLoad(new SaveGameData());
+			// Unload destroys the finder that the loaded save added.
 			mod.Unload();
-			UnityEngine.Object.Destroy(finder);
 
 			ModHooks.Instance.OnNewGame();
 			ModHooks.Instance.OnAfterSavegameLoad(new SaveGameData());
@@ -73,6 +73,10 @@ namespace tests{
 			GameObject myla = new GameObject("Zombie Myla");
 			SceneManager.LoadScene("Crossroads_45");
 			Assert.Null(myla.GetComponent<InfiniteEnemy>());
+
+			mod.Initialize();
+			SceneManager.LoadScene("Crossroads_45");
+			Assert.True(myla.GetComponent<InfiniteEnemy>().active);
 		}
 
 		[Fact]

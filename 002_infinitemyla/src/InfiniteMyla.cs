@@ -20,6 +20,8 @@ namespace infinitemyla
 		
 		public const int LOAD_ORDER = 24;
 
+		private bool finderRemoved;
+
 		public override string GetVersion(){
 			string _retVal = VERSION;
 			
@@ -53,6 +55,8 @@ namespace infinitemyla
 			
 			ModHooks.Instance.AfterSavegameLoadHook += saveGame;
 			ModHooks.Instance.NewGameHook += addComponent;
+			// Toggled on again in the game that Unload left: the finder it removed comes back.
+			if(finderRemoved) addComponent();
 		}
 		
 		
@@ -65,7 +69,7 @@ namespace infinitemyla
 		
 		private static void addComponent(){
 			
-			GameManager.instance.gameObject.AddComponent<mylafinder>();
+			GameManager.instance.gameObject.GetOrAddComponent<mylafinder>();
 		}
 
 		public override int LoadPriority() { return LOAD_ORDER; }
@@ -73,6 +77,9 @@ namespace infinitemyla
 		public void Unload(){
 			ModHooks.Instance.AfterSavegameLoadHook -= saveGame;
 			ModHooks.Instance.NewGameHook -= addComponent;
+			mylafinder finder = GameManager.instance.gameObject.GetComponent<mylafinder>();
+			finderRemoved = finder != null;
+			if(finderRemoved) UnityEngine.Object.Destroy(finder);
 		}
 	}
 }
