@@ -28,7 +28,6 @@ namespace tests{
 			Console.SetOut(console);
 			mod.Unload();
 			ModHooks.Instance.ModVersion = apiVersion;
-			while(finder != null) UnityEngine.Object.Destroy(finder);
 			if(GameObject.Find("Zombie Myla") is GameObject myla) UnityEngine.Object.Destroy(myla);
 		}
 
