@@ -9,8 +9,6 @@ using Modding;
 
 using ModCommon;
 
-using System.Reflection;
-
 namespace infinitemyla
 {
 	public class InfiniteMyla : Mod, ITogglableMod
