@@ -1,4 +1,4 @@
-// One test a job of ../shared/jobs.md, through the mod's own classes called as the modding API and the game call them.
+// Tests of the mod's own classes, called as the modding API and the game call them.
 using System;
 using System.IO;
 using System.Linq;
@@ -14,13 +14,13 @@ using infinitemyla;
 namespace tests{
 	// The stand-ins keep static state: the tests stay in one class, so that they run one at a time, and
 	// each leaves nothing behind that another reads.
-	public class JobTests : IDisposable{
+	public class ModTests : IDisposable{
 		private readonly InfiniteMyla mod = new InfiniteMyla();
 		private readonly string apiVersion = ModHooks.Instance.ModVersion;
 		private readonly TextWriter console = Console.Out;
 		private readonly StringWriter log = new StringWriter();
 
-		public JobTests(){
+		public ModTests(){
 			Console.SetOut(log);
 		}
 
